@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace TorreVan
+{
+	/// <summary>
+	/// Not visible to COM; the signature matches OnCmdLinkWrite.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _ISelrafenDeviceEvents_OnCmdLinkWriteEventHandler([In][ComAliasName("TorreVan.INT_PTR")] int aBuffer, [In] long aAddress, [In] long aLength);
+}

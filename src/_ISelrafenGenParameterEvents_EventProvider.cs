@@ -1,0 +1,121 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+
+namespace TorreVan
+{
+    internal sealed partial class _ISelrafenGenParameterEvents_EventProvider : _ISelrafenGenParameterEvents_Event, IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint a = null;
+            Guid b = new Guid(new byte[] { 0xec, 0x67, 0x50, 0xab, 0x68, 0x89, 0x08, 0x42, 0xa4, 0xaa, 0xc8, 0x7f, 0x74, 0xc3, 0x54, 0x43 });
+            // FindConnectionPoint locates the outgoing interface by its interface id; the cast
+            // assumes the provider was built over an IConnectionPointContainer.
+            m_ConnectionPointContainer.FindConnectionPoint(ref b, out a);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)a;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Every add advises a new sink, so attaching the same handler twice means two sinks and
+        /// two calls per notification.
+        /// </summary>
+        public event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate
+        {
+            add
+            {
+                // Locks on this so advise, unadvise and the lazy Init never interleave across
+                // threads.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // The connection point is found lazily on the first add, and found again after
+                    // the last sink was removed and it was released.
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    var b = new _ISelrafenGenParameterEvents_SinkHelper();
+                    var c = 0;
+                    // Advise runs before the handler is set and the sink is listed, so if it
+                    // throws, nothing is added to the list.
+                    m_ConnectionPoint.Advise(b, out c);
+                    b.m_dwCookie = c;
+                    b.m_OnParameterUpdateDelegate = value;
+                    m_aEventSinkHelpers.Add(b);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        var b = m_aEventSinkHelpers.Count;
+                        var c = 0;
+                        // Removing an unknown handler, or removing when the list is empty or null,
+                        // does nothing.
+                        if (0 < b)
+                        {
+                            while (true)
+                            {
+                                var d = (_ISelrafenGenParameterEvents_SinkHelper) m_aEventSinkHelpers[c];
+                                // Only the first matching sink is removed, so a handler added
+                                // twice needs two removes.
+                                if (d.m_OnParameterUpdateDelegate != null && d.m_OnParameterUpdateDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(c);
+                                    // Unadvise uses the cookie saved at add time; the sink is
+                                    // already out of the list even if this call throws.
+                                    m_ConnectionPoint.Unadvise(d.m_dwCookie);
+                                    // The count b was taken before RemoveAt, so b <= 1 means the
+                                    // list is now empty; the connection point is released and the
+                                    // next add calls Init again.
+                                    if (b <= 1)
+                                    {
+                                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                c++;
+                                if (c >= b)
+                                {
+                                    break;
+                                }
+                            }
+                        }
+                    }
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
+        public _ISelrafenGenParameterEvents_EventProvider(object a)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a;
+        }
+
+        public void Dispose()
+        {
+            // Dispose runs the Finalize in the other part of this partial class, then stops the GC
+            // from calling it again.
+            Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}
