@@ -42,5 +42,7 @@ namespace TorreVan
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(8)]
 		public virtual extern void UnregisterEventSink([In][MarshalAs(UnmanagedType.Interface)] ISelrafenSystemEventSink aEventSink);
+
+		public virtual extern event _ISelrafenSystemEvents_OnDeviceFoundEventHandler OnDeviceFound;
 	}
 }

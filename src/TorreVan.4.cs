@@ -149,6 +149,22 @@ namespace TorreVan
         public virtual extern void UnregisterEventSink(
                         [global::System.Runtime.InteropServices.InAttribute()]
                         [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ISelrafenDeviceEventSink aEventSink);
+        
+        public virtual extern event _ISelrafenDeviceEvents_OnCmdLinkReadEventHandler OnCmdLinkRead;
+        
+        public virtual extern event _ISelrafenDeviceEvents_OnCmdLinkWriteEventHandler OnCmdLinkWrite;
+        
+        public virtual extern event _ISelrafenDeviceEvents_OnEventEventHandler OnEvent;
+        
+        public virtual extern event _ISelrafenDeviceEvents_OnLinkDisconnectedEventHandler OnLinkDisconnected;
+        
+        public virtual extern event _ISelrafenDeviceEvents_OnLinkReconnectedEventHandler OnLinkReconnected;
+        
+        public virtual extern event _ISelrafenDeviceEvents_OnRestoreAcquisitionEventHandler OnRestoreAcquisition;
+        
+        public virtual extern event _ISelrafenDeviceEvents_OnRestoreConfigurationEventHandler OnRestoreConfiguration;
+        
+        public virtual extern event _ISelrafenDeviceEvents_OnRestoreDeviceEventHandler OnRestoreDevice;
     }
     
     /// <summary>
@@ -230,6 +246,8 @@ namespace TorreVan
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern SelrafenResult DoEvents();
+        
+        public virtual extern event _ISelrafenDeviceFinderWndEvents_OnFoundEventHandler OnFound;
     }
     
     /// <summary>
@@ -492,5 +510,7 @@ namespace TorreVan
         public virtual extern void UnregisterEventSink(
                         [global::System.Runtime.InteropServices.InAttribute()]
                         [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ISelrafenGenEventSink aEventSink);
+        
+        public virtual extern event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate;
     }
 }

@@ -137,6 +137,8 @@ namespace TorreVan
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SelrafenResult Load([In, MarshalAs(UnmanagedType.Interface)] SelrafenPropertyList aPropertyList);
 
+        public virtual extern event _ISelrafenGenBrowserWndEvents_IsParameterDisplayedEventHandler IsParameterDisplayed;
+
     }
 
     /// <summary>
@@ -188,6 +190,8 @@ namespace TorreVan
         [DispId(27)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SelrafenResult Execute();
+
+        public virtual extern event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate;
     }
 
     /// <summary>
@@ -237,6 +241,8 @@ namespace TorreVan
         [DispId(31)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SelrafenResult GetEntryByValue([In] long aValue, [MarshalAs(UnmanagedType.Interface)] out SelrafenGenEnumEntry aEntry);
+
+        public virtual extern event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate;
     }
 
     /// <summary>
@@ -345,6 +351,8 @@ namespace TorreVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(25)]
         public virtual extern void UnregisterEventSink([In, MarshalAs(UnmanagedType.Interface)] ISelrafenGenEventSink aEventSink);
+
+        public virtual extern event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate;
     }
 
     /// <summary>
@@ -374,6 +382,8 @@ namespace TorreVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(25)]
         public virtual extern void UnregisterEventSink([In, MarshalAs(UnmanagedType.Interface)] ISelrafenGenEventSink aEventSink);
+
+        public virtual extern event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate;
     }
 
     /// <summary>

@@ -48,6 +48,8 @@ namespace TorreVan
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(25)]
         public virtual extern void UnregisterEventSink([InAttribute()] [MarshalAs(UnmanagedType.Interface)] ISelrafenGenEventSink aEventSink);
+        
+        public virtual extern event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate;
     }
     
     /// <summary>
@@ -138,6 +140,8 @@ namespace TorreVan
         [DispIdAttribute(28)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SelrafenResult Get([InAttribute()] [OutAttribute()] byte[] aBuffer);
+        
+        public virtual extern event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate;
     }
     
     /// <summary>
@@ -181,6 +185,8 @@ namespace TorreVan
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(25)]
         public virtual extern void UnregisterEventSink([InAttribute()] [MarshalAs(UnmanagedType.Interface)] ISelrafenGenEventSink aEventSink);
+        
+        public virtual extern event _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler OnParameterUpdate;
     }
     
     public enum SelrafenGenType {
@@ -409,6 +415,10 @@ namespace TorreVan
         [DispIdAttribute(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern SelrafenResult Reset();
+        
+        public virtual extern event _ISelrafenPipelineEvents_OnBufferCreatedEventHandler OnBufferCreated;
+        
+        public virtual extern event _ISelrafenPipelineEvents_OnBufferDeletedEventHandler OnBufferDeleted;
     }
     
     /// <summary>

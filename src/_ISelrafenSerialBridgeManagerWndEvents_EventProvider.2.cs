@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace TorreVan
+{
+    internal sealed partial class _ISelrafenSerialBridgeManagerWndEvents_EventProvider
+    {
+        /// <summary>
+        /// The cleanup that Dispose runs: while a connection point is held, each listed sink is
+        /// unadvised by its cookie, both fields go back to null and the connection point is
+        /// released. A failure here is dropped, as this is finalizer work.
+        /// </summary>
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ISelrafenSerialBridgeManagerWndEvents_SinkHelper a in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(a.m_dwCookie);
+                    }
+                    var b = m_ConnectionPoint;
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                    Marshal.ReleaseComObject(b);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+}
