@@ -23,12 +23,12 @@ namespace TorreVan
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)]
         void Free();
         /// <summary>
-        /// The buffer address crosses as the TorreVan.INT_PTR alias, declared here as a 32-bit int.
+        /// The buffer address crosses as the TorreVan.INT_PTR alias, declared here as IntPtr.
         /// The caller keeps the memory alive for as long as it stays attached.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)]
-        SelrafenResult Attach([In, ComAliasName("TorreVan.INT_PTR")] int aBuffer, [In] uint aSize);
+        SelrafenResult Attach([In, ComAliasName("TorreVan.INT_PTR")] IntPtr aBuffer, [In] uint aSize);
         /// <summary>
         /// The bytes come back as a SAFEARRAY that the marshaler copies into a new managed array.
         /// </summary>

@@ -202,13 +202,13 @@ public class SelrafenBufferClass : ISelrafenBuffer, SelrafenBuffer
     public virtual extern void Free();
 
     /// <summary>
-    /// The pointer arrives as a 32-bit int, so only addresses below 4 GB can be attached in a
-    /// 64-bit process. aSize is a byte count.
+    /// The pointer arrives as a pointer-sized IntPtr, so any address can be attached in a 32-bit
+    /// or a 64-bit process. aSize is a byte count.
     /// </summary>
     [System.Runtime.InteropServices.DispId(16)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    public virtual extern SelrafenResult Attach([System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("TorreVan.INT_PTR")] int aBuffer, [System.Runtime.InteropServices.In] uint aSize);
+    public virtual extern SelrafenResult Attach([System.Runtime.InteropServices.In, System.Runtime.InteropServices.ComAliasName("TorreVan.INT_PTR")] System.IntPtr aBuffer, [System.Runtime.InteropServices.In] uint aSize);
 
     /// <summary>
     /// Returns the contents as a managed byte array marshaled from a SAFEARRAY. The array is a copy

@@ -315,13 +315,13 @@ namespace TorreVan
         public virtual extern void Free();
         
         /// <summary>
-        /// aRawBuffer is tagged INT_PTR but is declared as a 32-bit int here, so it can only carry
-        /// a pointer value that fits in 32 bits.
+        /// aRawBuffer is tagged INT_PTR and is declared as IntPtr here, so it carries a whole
+        /// pointer in a 32-bit or a 64-bit process.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(23)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern SelrafenResult Attach([InAttribute()] [ComAliasName("TorreVan.INT_PTR")] int aRawBuffer, [InAttribute()] uint aSizeX, [InAttribute()] uint aSizeY, [InAttribute()] SelrafenPixelType aPixelType, [InAttribute()] ushort aPaddingX, [InAttribute()] ushort aPaddingY);
+        public virtual extern SelrafenResult Attach([InAttribute()] [ComAliasName("TorreVan.INT_PTR")] System.IntPtr aRawBuffer, [InAttribute()] uint aSizeX, [InAttribute()] uint aSizeY, [InAttribute()] SelrafenPixelType aPixelType, [InAttribute()] ushort aPaddingX, [InAttribute()] ushort aPaddingY);
         
         /// <summary>
         /// Detach hands the buffer back as a managed byte array.

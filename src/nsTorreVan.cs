@@ -218,7 +218,7 @@ namespace TorreVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         SelrafenResult Attach(
-            [In] [ComAliasName("TorreVan.INT_PTR")] int aRawBuffer, 
+            [In] [ComAliasName("TorreVan.INT_PTR")] System.IntPtr aRawBuffer, 
             [In] uint aSizeX, 
             [In] uint aSizeY, 
             [In] SelrafenPixelType aPixelType, 
