@@ -10,7 +10,7 @@ namespace TorreVan
     /// therefore stay in this order, and new ones must not be inserted, or calls reach the wrong
     /// native method.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("F3366B87-BFD2-4D42-8C5E-9CA51551D646")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("F3366B87-BFD2-4D42-8C5E-9CA51551D646")]
     public interface ISelrafenBuffer
     {
         /// <summary>
@@ -57,7 +57,7 @@ namespace TorreVan
     /// Converts pixel formats between two buffers. Member order is tied to the vtable, the same as
     /// for the buffer interface.
     /// </summary>
-    [ComImport, Guid("6DA9B5F0-4E5B-4523-AB96-A96CC977E175"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("6DA9B5F0-4E5B-4523-AB96-A96CC977E175"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenBufferConverter
     {
         /// <summary>
@@ -88,7 +88,7 @@ namespace TorreVan
     /// Writes a buffer to a file. The file name is marshaled as a BSTR, and aType chooses the file
     /// format.
     /// </summary>
-    [ComImport, Guid("17A7D942-8C85-4E21-8C74-434EDDEC1A75"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("17A7D942-8C85-4E21-8C74-434EDDEC1A75"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenBufferWriter
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -101,7 +101,7 @@ namespace TorreVan
     /// The ...byN members look entries up by name and the ...byI members by index. The Get...Name
     /// members map an index to the name that the byN members accept.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("A8E216B3-B6D7-4E2C-88E5-3A8FCF55C814")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("A8E216B3-B6D7-4E2C-88E5-3A8FCF55C814")]
     public interface ISelrafenConfigurationReader
     {
         /// <summary>
@@ -172,7 +172,7 @@ namespace TorreVan
     /// Collects named entries through the Store...byN members and writes them to disk only when
     /// Save is called.
     /// </summary>
-    [ComImport, Guid("B0719909-4F7D-483D-90E6-E4AE161AAED7"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("B0719909-4F7D-483D-90E6-E4AE161AAED7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenConfigurationWriter
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -205,7 +205,7 @@ namespace TorreVan
     /// Connection to a single camera. Every register, memory and stream call on it needs a
     /// successful Connect first.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("C96B3B7A-5A7E-43A6-BF8E-49D78BD033BB")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("C96B3B7A-5A7E-43A6-BF8E-49D78BD033BB")]
     public interface ISelrafenDevice
     {
         /// <summary>

@@ -1,14 +1,14 @@
 namespace TorreVan
 {
     /// <summary>
-    /// The SDK calls this event sink, and the class that implements it is handed to the SDK. 4288
-    /// is the TypeLibTypeFlags value Dispatchable | Dual | NonExtensible, so calls can arrive
+    /// The SDK calls this event sink, and the class that implements it is handed to the SDK. Its
+    /// TypeLibTypeFlags are Dispatchable | Dual | NonExtensible, so calls can arrive
     /// through IDispatch by DispId or directly through the vtable. Because of that, both the
     /// declaration order and the DispId values must stay exactly as they are.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("A42F795A-9B21-4EFE-9BA6-83E2A803818A")]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ISelrafenDeviceEventSink
     {
         /// <summary>
@@ -84,7 +84,7 @@ namespace TorreVan
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("89091A41-AAAC-4BE7-9455-79008D280321")]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ISelrafenDeviceFinderWnd : ISelrafenWnd
     {
         /// <summary>
@@ -154,7 +154,7 @@ namespace TorreVan
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("9E55BC42-E788-46A8-97EB-9AC5BA41C790")]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ISelrafenDisplayWnd : ISelrafenWnd
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -233,7 +233,7 @@ namespace TorreVan
     /// separate input and output buffers.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("FB45BDB4-E087-47C1-9077-8EE45BB33F71")]
     public interface ISelrafenFilter
     {
@@ -255,7 +255,7 @@ namespace TorreVan
     /// the wrong native method.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("62656216-25E2-4A35-B5E5-933D597EC820")]
     public interface ISelrafenFilterDeinterlace : ISelrafenFilter
     {
@@ -288,7 +288,7 @@ namespace TorreVan
     /// reason.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("690BFE1F-D5A0-41DD-BEF9-F5F8263A4367")]
     public interface ISelrafenFilterRGB : ISelrafenFilter
     {
@@ -322,7 +322,7 @@ namespace TorreVan
     /// five declarations fixes their slots after the inherited parameter members.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("4F6A3B47-891C-4D6D-BD33-DAD0C6443314")]
     public interface ISelrafenGenBoolean : ISelrafenGenParameter
     {
@@ -371,7 +371,7 @@ namespace TorreVan
     /// members run from 12 to 19.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("7E68BED9-3812-4A8C-8EC7-0ECD58ED7C51")]
     public interface ISelrafenGenBrowserTabbedWnd : ISelrafenWnd
     {
@@ -477,7 +477,7 @@ namespace TorreVan
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("657D2E28-515F-44B8-BBEA-DEF5570659E1")]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ISelrafenGenBrowserWnd : ISelrafenWnd
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

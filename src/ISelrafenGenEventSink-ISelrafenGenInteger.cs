@@ -5,11 +5,11 @@ namespace TorreVan
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 4288 is 0x10C0: dual, non-extensible and dispatchable. Callers can bind through
+    /// TypeLibType is dual, non-extensible and dispatchable. Callers can bind through
     /// the vtable or through IDispatch by DispId, so both the declaration order and the DispIds
     /// must match the native component.
     /// </summary>
-    [ComImport, Guid("01F5CF5A-E9D3-4356-BF24-ABB0D013D15E"), TypeLibType((Int16)4288)]
+    [ComImport, Guid("01F5CF5A-E9D3-4356-BF24-ABB0D013D15E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenGenEventSink
     {
         /// <summary>
@@ -20,14 +20,14 @@ namespace TorreVan
         void OnParameterUpdate([In, MarshalAs(UnmanagedType.Interface)] SelrafenGenParameter aParameter);
     }
 
-    [ComImport, Guid("177A10E2-E9BA-4DFD-9CD1-E814A4BC01AC"), TypeLibType((Int16)4288)]
+    [ComImport, Guid("177A10E2-E9BA-4DFD-9CD1-E814A4BC01AC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenGenEnumEntry
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         bool IsVisible([In] SelrafenGenVisibility aVisibility);
     }
 
-    [ComImport, Guid("ADF121F0-E5EE-45B5-89E1-B6A50CFD4135"), TypeLibType((Int16)4288)]
+    [ComImport, Guid("ADF121F0-E5EE-45B5-89E1-B6A50CFD4135"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenGenParameter
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(21)]
@@ -52,7 +52,7 @@ namespace TorreVan
         void UnregisterEventSink([In, MarshalAs(UnmanagedType.Interface)] ISelrafenGenEventSink aEventSink);
     }
 
-    [ComImport, Guid("F4A46D98-4C17-4ACA-94D9-4C3AC0791A42"), TypeLibType((Int16)4288)]
+    [ComImport, Guid("F4A46D98-4C17-4ACA-94D9-4C3AC0791A42"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenGenCommand : ISelrafenGenParameter
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(21)]
@@ -80,7 +80,7 @@ namespace TorreVan
     /// Like ISelrafenGenCommand, this interface repeats the base members first so that the three
     /// lookup methods land in the slots the native component expects.
     /// </summary>
-    [ComImport, Guid("AB2B212D-B80F-419A-99EA-8EC6C8853EAA"), TypeLibType((Int16)4288)]
+    [ComImport, Guid("AB2B212D-B80F-419A-99EA-8EC6C8853EAA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenGenEnum : ISelrafenGenParameter
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(21)]
@@ -106,7 +106,7 @@ namespace TorreVan
         SelrafenResult GetEntryByValue([In] Int64 aValue, [MarshalAs(UnmanagedType.Interface)] out SelrafenGenEnumEntry aEntry);
     }
 
-    [ComImport, Guid("80E9FC70-CACD-4AE2-94F2-D5AAFB215E69"), TypeLibType((Int16)4288)]
+    [ComImport, Guid("80E9FC70-CACD-4AE2-94F2-D5AAFB215E69"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenGenFile
     {
         /// <summary>
@@ -148,7 +148,7 @@ namespace TorreVan
     /// This interface adds nothing beyond the base members, which are repeated for vtable layout.
     /// Keep it in step with ISelrafenGenParameter if that interface changes.
     /// </summary>
-    [ComImport, Guid("6AB62A92-E4D0-4EE5-AEBD-B31CABEF1EF2"), TypeLibType((Int16)4288)]
+    [ComImport, Guid("6AB62A92-E4D0-4EE5-AEBD-B31CABEF1EF2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenGenFloat : ISelrafenGenParameter
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(21)]
@@ -169,7 +169,7 @@ namespace TorreVan
     /// Same layout rule as ISelrafenGenFloat: the redeclared members must stay identical to the
     /// base in order, signature and DispId.
     /// </summary>
-    [ComImport, TypeLibType((Int16)4288), Guid("B1B214E6-8F90-4E18-9E57-3BB976709157")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("B1B214E6-8F90-4E18-9E57-3BB976709157")]
     public interface ISelrafenGenInteger : ISelrafenGenParameter
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(21)]

@@ -11,7 +11,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("AECAB0D2-95A0-42C5-95A9-170B9195E47D")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenGenParameterList
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

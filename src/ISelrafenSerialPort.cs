@@ -10,7 +10,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("E4601C84-F4A8-4249-BFB5-B191CA193E46")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenSerialPort
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

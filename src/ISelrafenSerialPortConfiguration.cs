@@ -10,7 +10,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("A1515EE6-F451-413A-B9BA-7D544CE2A6F0")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenSerialPortConfiguration
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("043D4FEE-7758-44E4-9596-38450D9CD115")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenSerialPortIPEngine : ISelrafenSerialPort
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -9,7 +9,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("37BA3593-2B41-47BE-8F56-70CADE90F46F")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenStatistics
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

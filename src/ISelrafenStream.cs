@@ -11,7 +11,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("F8D4C995-D446-4911-BDF1-63A75D20ED9D")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenStream : ISelrafenStreamBase
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("B40BB8D7-39BA-4A57-9569-652D1AD08D67")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenStreamBase
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

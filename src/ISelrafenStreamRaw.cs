@@ -11,7 +11,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("1D66097A-2249-4CD9-92C1-4213731876D7")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenStreamRaw : ISelrafenStreamBase
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

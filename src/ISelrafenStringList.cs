@@ -10,7 +10,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("0F3DF310-6AB7-4171-B66B-FB205E38E871")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenStringList
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,7 +6,7 @@ namespace TorreVan
 {
     [ComImport]
     [Guid("4451A8E8-5D66-49AC-800F-E9E9F086ECEF")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenSystem
     {
         /// <summary>

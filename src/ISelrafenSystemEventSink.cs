@@ -6,7 +6,7 @@ namespace TorreVan
 {
     [ComImport]
     [Guid("BC9554B0-E6EE-42F0-8725-84C815506319")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenSystemEventSink
     {
         /// <summary>

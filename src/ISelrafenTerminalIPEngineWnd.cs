@@ -11,7 +11,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("11B75535-7EB4-4D9B-AD58-C02894A104C7")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISelrafenTerminalIPEngineWnd : ISelrafenWnd
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

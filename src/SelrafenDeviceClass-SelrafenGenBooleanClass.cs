@@ -9,8 +9,8 @@ namespace TorreVan
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("44321FF1-C20A-411F-BBCB-DFDF990E44EA")]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("TorreVan._ISelrafenDeviceEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SelrafenDeviceClass : ISelrafenDevice, SelrafenDevice, _ISelrafenDeviceEvents_Event
     {
         /// <summary>
@@ -174,8 +174,8 @@ namespace TorreVan
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("F821605B-6F25-4374-ABC4-45A6D97BEF02")]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("TorreVan._ISelrafenDeviceFinderWndEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SelrafenDeviceFinderWndClass : ISelrafenDeviceFinderWnd, SelrafenDeviceFinderWnd, _ISelrafenDeviceFinderWndEvents_Event
     {
         
@@ -274,8 +274,8 @@ namespace TorreVan
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("9B67C2FE-796B-4107-AB20-B00612E1B5FE")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SelrafenDisplayWndClass : ISelrafenDisplayWnd, SelrafenDisplayWnd
     {
         
@@ -370,8 +370,8 @@ namespace TorreVan
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("EE0860AE-BE7A-4AC1-93F8-26501F245394")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SelrafenFilterDeinterlaceClass : ISelrafenFilterDeinterlace, SelrafenFilterDeinterlace
     {
         
@@ -412,8 +412,8 @@ namespace TorreVan
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("82F42459-DC31-41E5-A0E9-45CCA75367DF")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SelrafenFilterRGBClass : ISelrafenFilterRGB, SelrafenFilterRGB
     {
         
@@ -463,7 +463,7 @@ namespace TorreVan
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("A5D46178-E5EE-48DE-914E-AC7FAEA7786A")]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("TorreVan._ISelrafenGenParameterEvents\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SelrafenGenBooleanClass : ISelrafenGenBoolean, SelrafenGenBoolean, _ISelrafenGenParameterEvents_Event
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("C3E33B4B-26F6-4E1F-B2F0-D2AB1B060D30")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface SelrafenDeviceInfo
     {
     }

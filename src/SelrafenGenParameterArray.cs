@@ -8,7 +8,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("4AED3A34-A6F2-4835-A5E1-9F42D2E845CA")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface SelrafenGenParameterArray
     {
     }

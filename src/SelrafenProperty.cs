@@ -8,7 +8,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("E4DE76FA-BB1C-4A2F-AC97-40B8521E3E40")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface SelrafenProperty
     {
     }

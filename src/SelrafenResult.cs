@@ -8,7 +8,7 @@ namespace TorreVan
     /// </summary>
     [ComImport]
     [Guid("81ED63BE-4352-4B2F-8390-226CDB7EE636")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface SelrafenResult
     {
     }
