@@ -22,12 +22,10 @@ namespace TorreVan
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
 			// Interface ID of the event interface whose connection point is requested from the
 			// container.
-			Guid tmp = new Guid(new byte[] {101, 186, 215, 42, 127, 0, 223, 70, 162, 229, 0, 35, 87, 154, 227, 55});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out cp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+			Guid iid = typeof(_ISelrafenDeviceEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>

@@ -13,10 +13,8 @@ namespace TorreVan
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
-			Guid tmp = new Guid(new byte[] {208, 191, 25, 243, 159, 228, 117, 71, 166, 240, 14, 64, 233, 203, 140, 58});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out cp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+			Guid iid = typeof(_ISelrafenDeviceFinderWndEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>

@@ -13,10 +13,8 @@ namespace TorreVan
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint a = null;
-            Guid b = new Guid(new byte[] { 210, 50, 95, 9, 156, 90, 211, 65, 152, 34, 93, 116, 75, 6, 250, 115 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref b, out a);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) a;
+            Guid iid = typeof(_ISelrafenGenBrowserWndEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

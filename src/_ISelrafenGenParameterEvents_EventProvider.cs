@@ -12,12 +12,9 @@ namespace TorreVan
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint a = null;
-            Guid b = new Guid(new byte[] { 0xec, 0x67, 0x50, 0xab, 0x68, 0x89, 0x08, 0x42, 0xa4, 0xaa, 0xc8, 0x7f, 0x74, 0xc3, 0x54, 0x43 });
-            // FindConnectionPoint locates the outgoing interface by its interface id; the cast
-            // assumes the provider was built over an IConnectionPointContainer.
-            m_ConnectionPointContainer.FindConnectionPoint(ref b, out a);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)a;
+            Guid iid = typeof(_ISelrafenGenParameterEvents).GUID;
+            // FindConnectionPoint locates the outgoing interface by its interface id.
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

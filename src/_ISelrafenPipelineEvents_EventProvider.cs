@@ -13,10 +13,8 @@ namespace TorreVan
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
-			Guid tmp = new Guid(new byte[] {141, 160, 70, 236, 95, 115, 229, 75, 177, 99, 254, 196, 116, 183, 91, 207});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out cp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+			Guid iid = typeof(_ISelrafenPipelineEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>

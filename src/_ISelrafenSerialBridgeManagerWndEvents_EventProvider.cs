@@ -21,10 +21,8 @@ namespace TorreVan
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint a = null;
-            Guid b = new Guid(new byte[] { 0x38, 0xf5, 0x59, 0x64, 0x03, 0x98, 0x29, 0x4f, 0xa0, 0x06, 0x4e, 0x18, 0x83, 0x02, 0x9d, 0xe1 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref b, out a);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)a;
+            Guid iid = typeof(_ISelrafenSerialBridgeManagerWndEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -12,10 +12,8 @@ namespace TorreVan
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
-			Guid tmp = new Guid(new byte[] {53, 91, 177, 220, 154, 42, 200, 72, 182, 31, 42, 62, 201, 234, 131, 195});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out cp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+			Guid iid = typeof(_ISelrafenSystemEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>
