@@ -28,19 +28,19 @@ namespace TorreVan
         /// The read and write callbacks take an int and two longs and pass them through as they
         /// are.
         /// </summary>
-        public void OnCmdLinkRead(int a, long b, long c)
+        public void OnCmdLinkRead(int aBuffer, long aAddress, long aLength)
         {
             if (m_OnCmdLinkReadDelegate != null)
             {
-                m_OnCmdLinkReadDelegate(a, b, c);
+                m_OnCmdLinkReadDelegate(aBuffer, aAddress, aLength);
             }
         }
 
-        public void OnCmdLinkWrite(int a, long b, long c)
+        public void OnCmdLinkWrite(int aBuffer, long aAddress, long aLength)
         {
             if (m_OnCmdLinkWriteDelegate != null)
             {
-                m_OnCmdLinkWriteDelegate(a, b, c);
+                m_OnCmdLinkWriteDelegate(aBuffer, aAddress, aLength);
             }
         }
 
@@ -48,11 +48,11 @@ namespace TorreVan
         /// All seven arguments are passed through to the handler unchanged; the sink does no
         /// conversion.
         /// </summary>
-        public void OnEvent(SelrafenDevice a, ushort b, ushort c, ushort d, ulong e, int f, uint g)
+        public void OnEvent(SelrafenDevice aDevice, ushort aEventID, ushort aChannel, ushort aBlockID, ulong aTimestamp, int aData, uint aDataLength)
         {
             if (m_OnEventDelegate != null)
             {
-                m_OnEventDelegate(a, b, c, d, e, f, g);
+                m_OnEventDelegate(aDevice, aEventID, aChannel, aBlockID, aTimestamp, aData, aDataLength);
             }
         }
 
@@ -60,43 +60,43 @@ namespace TorreVan
         /// The disconnect, reconnect and restore callbacks all take only the device, and each one
         /// is a no-op when its own delegate is null.
         /// </summary>
-        public void OnLinkDisconnected(SelrafenDevice a)
+        public void OnLinkDisconnected(SelrafenDevice aDevice)
         {
             if (m_OnLinkDisconnectedDelegate != null)
             {
-                m_OnLinkDisconnectedDelegate(a);
+                m_OnLinkDisconnectedDelegate(aDevice);
             }
         }
 
-        public void OnLinkReconnected(SelrafenDevice a)
+        public void OnLinkReconnected(SelrafenDevice aDevice)
         {
             if (m_OnLinkReconnectedDelegate != null)
             {
-                m_OnLinkReconnectedDelegate(a);
+                m_OnLinkReconnectedDelegate(aDevice);
             }
         }
 
-        public void OnRestoreAcquisition(SelrafenDevice a)
+        public void OnRestoreAcquisition(SelrafenDevice aDevice)
         {
             if (m_OnRestoreAcquisitionDelegate != null)
             {
-                m_OnRestoreAcquisitionDelegate(a);
+                m_OnRestoreAcquisitionDelegate(aDevice);
             }
         }
 
-        public void OnRestoreConfiguration(SelrafenDevice a)
+        public void OnRestoreConfiguration(SelrafenDevice aDevice)
         {
             if (m_OnRestoreConfigurationDelegate != null)
             {
-                m_OnRestoreConfigurationDelegate(a);
+                m_OnRestoreConfigurationDelegate(aDevice);
             }
         }
 
-        public void OnRestoreDevice(SelrafenDevice a)
+        public void OnRestoreDevice(SelrafenDevice aDevice)
         {
             if (m_OnRestoreDeviceDelegate != null)
             {
-                m_OnRestoreDeviceDelegate(a);
+                m_OnRestoreDeviceDelegate(aDevice);
             }
         }
 

@@ -10,10 +10,10 @@ namespace TorreVan
 		/// <summary>
 		/// The ref flag goes back to the COM caller with whatever value the handler leaves in it.
 		/// </summary>
-		public void OnFound(SelrafenDeviceInfo pDeviceInfo, ref System.Boolean __MIDL_0015)
+		public void OnFound(SelrafenDeviceInfo aDI, ref System.Boolean result)
 		{
 			if (m_OnFoundDelegate != null)
-				m_OnFoundDelegate(pDeviceInfo, ref __MIDL_0015);
+				m_OnFoundDelegate(aDI, ref result);
 		}
 		/// <summary>
 		/// Advise cookie, used to disconnect this sink.

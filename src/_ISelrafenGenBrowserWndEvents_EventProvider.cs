@@ -20,7 +20,7 @@ namespace TorreVan
 
         /// <summary>
         /// With several handlers attached, each sink is called in turn, and each one can overwrite
-        /// b after the one before it.
+        /// the result after the one before it.
         /// </summary>
         public event _ISelrafenGenBrowserWndEvents_IsParameterDisplayedEventHandler IsParameterDisplayed
         {
@@ -35,13 +35,13 @@ namespace TorreVan
                     {
                         Init();
                     }
-                    var b = new _ISelrafenGenBrowserWndEvents_SinkHelper();
-                    var c = 0;
+                    var sinkHelper = new _ISelrafenGenBrowserWndEvents_SinkHelper();
+                    var cookie = 0;
                     // The sink is listed only after Advise succeeds.
-                    m_ConnectionPoint.Advise(b, out c);
-                    b.m_dwCookie = c;
-                    b.m_IsParameterDisplayedDelegate = value;
-                    m_aEventSinkHelpers.Add(b);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_IsParameterDisplayedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -55,22 +55,22 @@ namespace TorreVan
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        var b = m_aEventSinkHelpers.Count;
-                        var c = 0;
-                        if (0 < b)
+                        var cnt = m_aEventSinkHelpers.Count;
+                        var index = 0;
+                        if (0 < cnt)
                         {
                             while (true)
                             {
-                                var d = (_ISelrafenGenBrowserWndEvents_SinkHelper)m_aEventSinkHelpers[c];
+                                var sinkHelper = (_ISelrafenGenBrowserWndEvents_SinkHelper)m_aEventSinkHelpers[index];
                                 // Removes only the first sink whose delegate equals value; other
                                 // duplicates stay advised.
-                                if (d.m_IsParameterDisplayedDelegate != null && d.m_IsParameterDisplayedDelegate.Equals(value))
+                                if (sinkHelper.m_IsParameterDisplayedDelegate != null && sinkHelper.m_IsParameterDisplayedDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(c);
-                                    m_ConnectionPoint.Unadvise(d.m_dwCookie);
-                                    // b holds the count from before RemoveAt, so b <= 1 means the
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                    // cnt holds the count from before RemoveAt, so cnt <= 1 means the
                                     // last sink just left and the connection point is released.
-                                    if (b <= 1)
+                                    if (cnt <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -78,8 +78,8 @@ namespace TorreVan
                                     }
                                     break;
                                 }
-                                c++;
-                                if (c >= b)
+                                index++;
+                                if (index >= cnt)
                                 {
                                     break;
                                 }
@@ -94,9 +94,9 @@ namespace TorreVan
             }
         }
 
-        public _ISelrafenGenBrowserWndEvents_EventProvider(object a)
+        public _ISelrafenGenBrowserWndEvents_EventProvider(object container)
         {
-            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a;
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose()

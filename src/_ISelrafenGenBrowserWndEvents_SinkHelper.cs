@@ -13,14 +13,14 @@ namespace TorreVan
         public _ISelrafenGenBrowserWndEvents_IsParameterDisplayedEventHandler m_IsParameterDisplayedDelegate;
 
         /// <summary>
-        /// b is by reference, so the handler's answer goes back to the native caller; with no
-        /// handler, b is left exactly as the caller passed it in.
+        /// result is by reference, so the handler's answer goes back to the native caller; with no
+        /// handler, result is left exactly as the caller passed it in.
         /// </summary>
-        public void IsParameterDisplayed(SelrafenGenParameter a, ref bool b)
+        public void IsParameterDisplayed(SelrafenGenParameter aParameter, ref bool result)
         {
             if (m_IsParameterDisplayedDelegate != null)
             {
-                m_IsParameterDisplayedDelegate(a, ref b);
+                m_IsParameterDisplayedDelegate(aParameter, ref result);
             }
         }
 

@@ -17,14 +17,14 @@ namespace TorreVan
             {
                 if (m_ConnectionPoint != null)
                 {
-                    foreach (_ISelrafenGenParameterEvents_SinkHelper a in m_aEventSinkHelpers)
+                    foreach (_ISelrafenGenParameterEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(a.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
-                    var b = m_ConnectionPoint;
+                    var cp = m_ConnectionPoint;
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
-                    Marshal.ReleaseComObject(b);
+                    Marshal.ReleaseComObject(cp);
                 }
             }
             catch (Exception)

@@ -37,14 +37,14 @@ namespace TorreVan
                     {
                         Init();
                     }
-                    var b = new _ISelrafenGenParameterEvents_SinkHelper();
-                    var c = 0;
+                    var sinkHelper = new _ISelrafenGenParameterEvents_SinkHelper();
+                    var cookie = 0;
                     // Advise runs before the handler is set and the sink is listed, so if it
                     // throws, nothing is added to the list.
-                    m_ConnectionPoint.Advise(b, out c);
-                    b.m_dwCookie = c;
-                    b.m_OnParameterUpdateDelegate = value;
-                    m_aEventSinkHelpers.Add(b);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_OnParameterUpdateDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -58,27 +58,27 @@ namespace TorreVan
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        var b = m_aEventSinkHelpers.Count;
-                        var c = 0;
+                        var cnt = m_aEventSinkHelpers.Count;
+                        var index = 0;
                         // Removing an unknown handler, or removing when the list is empty or null,
                         // does nothing.
-                        if (0 < b)
+                        if (0 < cnt)
                         {
                             while (true)
                             {
-                                var d = (_ISelrafenGenParameterEvents_SinkHelper) m_aEventSinkHelpers[c];
+                                var sinkHelper = (_ISelrafenGenParameterEvents_SinkHelper) m_aEventSinkHelpers[index];
                                 // Only the first matching sink is removed, so a handler added
                                 // twice needs two removes.
-                                if (d.m_OnParameterUpdateDelegate != null && d.m_OnParameterUpdateDelegate.Equals(value))
+                                if (sinkHelper.m_OnParameterUpdateDelegate != null && sinkHelper.m_OnParameterUpdateDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(c);
+                                    m_aEventSinkHelpers.RemoveAt(index);
                                     // Unadvise uses the cookie saved at add time; the sink is
                                     // already out of the list even if this call throws.
-                                    m_ConnectionPoint.Unadvise(d.m_dwCookie);
-                                    // The count b was taken before RemoveAt, so b <= 1 means the
+                                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                    // The count cnt was taken before RemoveAt, so cnt <= 1 means the
                                     // list is now empty; the connection point is released and the
                                     // next add calls Init again.
-                                    if (b <= 1)
+                                    if (cnt <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -86,8 +86,8 @@ namespace TorreVan
                                     }
                                     break;
                                 }
-                                c++;
-                                if (c >= b)
+                                index++;
+                                if (index >= cnt)
                                 {
                                     break;
                                 }
@@ -102,9 +102,9 @@ namespace TorreVan
             }
         }
 
-        public _ISelrafenGenParameterEvents_EventProvider(object a)
+        public _ISelrafenGenParameterEvents_EventProvider(object container)
         {
-            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a;
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose()

@@ -13,13 +13,13 @@ namespace TorreVan
         public int m_dwCookie;
         public _ISelrafenGenParameterEvents_OnParameterUpdateEventHandler m_OnParameterUpdateDelegate;
 
-        public void OnParameterUpdate(SelrafenGenParameter a)
+        public void OnParameterUpdate(SelrafenGenParameter aParameter)
         {
             // A sink with no handler attached drops the call instead of throwing back into the
             // native caller.
             if (m_OnParameterUpdateDelegate != null)
             {
-                m_OnParameterUpdateDelegate(a);
+                m_OnParameterUpdateDelegate(aParameter);
             }
         }
 

@@ -12,16 +12,16 @@ namespace TorreVan
 		/// <summary>
 		/// Forwards the created buffer to the handler, or does nothing when no handler is set.
 		/// </summary>
-		public void OnBufferCreated(SelrafenBuffer pNewBuffer)
+		public void OnBufferCreated(SelrafenBuffer aBuffer)
 		{
 			if (m_OnBufferCreatedDelegate != null)
-				m_OnBufferCreatedDelegate(pNewBuffer);
+				m_OnBufferCreatedDelegate(aBuffer);
 		}
 		public _ISelrafenPipelineEvents_OnBufferDeletedEventHandler m_OnBufferDeletedDelegate = null;
-		public void OnBufferDeleted(SelrafenBuffer pCreatedBuffer)
+		public void OnBufferDeleted(SelrafenBuffer aBuffer)
 		{
 			if (m_OnBufferDeletedDelegate != null)
-				m_OnBufferDeletedDelegate(pCreatedBuffer);
+				m_OnBufferDeletedDelegate(aBuffer);
 		}
 		/// <summary>
 		/// Advise cookie; the provider passes it to Unadvise when the handler is removed.

@@ -41,14 +41,14 @@ namespace TorreVan
                     {
                         Init();
                     }
-                    var b = new _ISelrafenSerialBridgeManagerWndEvents_SinkHelper();
-                    var c = 0;
+                    var sinkHelper = new _ISelrafenSerialBridgeManagerWndEvents_SinkHelper();
+                    var cookie = 0;
                     // Advise comes before the list gets the sink, so a failed advise leaves no
                     // stale entry behind.
-                    m_ConnectionPoint.Advise(b, out c);
-                    b.m_dwCookie = c;
-                    b.m_OnParameterArrayCreatedDelegate = value;
-                    m_aEventSinkHelpers.Add(b);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_OnParameterArrayCreatedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -62,25 +62,25 @@ namespace TorreVan
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        var b = m_aEventSinkHelpers.Count;
-                        var c = 0;
-                        if (0 < b)
+                        var cnt = m_aEventSinkHelpers.Count;
+                        var index = 0;
+                        if (0 < cnt)
                         {
                             while (true)
                             {
-                                var d = (_ISelrafenSerialBridgeManagerWndEvents_SinkHelper) m_aEventSinkHelpers[c];
+                                var sinkHelper = (_ISelrafenSerialBridgeManagerWndEvents_SinkHelper) m_aEventSinkHelpers[index];
                                 // Sinks of the other event have this delegate null and are
                                 // skipped, so a matching handler added to the other event is never
                                 // removed from here.
-                                if (d.m_OnParameterArrayCreatedDelegate != null &&
-                                    d.m_OnParameterArrayCreatedDelegate.Equals(value))
+                                if (sinkHelper.m_OnParameterArrayCreatedDelegate != null &&
+                                    sinkHelper.m_OnParameterArrayCreatedDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(c);
-                                    m_ConnectionPoint.Unadvise(d.m_dwCookie);
-                                    // The count b was read before RemoveAt, so b <= 1 means the
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                    // The count cnt was read before RemoveAt, so cnt <= 1 means the
                                     // shared list is now empty; the connection point is released
                                     // even though it was shared with the other event.
-                                    if (b <= 1)
+                                    if (cnt <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -88,8 +88,8 @@ namespace TorreVan
                                     }
                                     break;
                                 }
-                                c++;
-                                if (c >= b)
+                                index++;
+                                if (index >= cnt)
                                 {
                                     break;
                                 }
@@ -118,12 +118,12 @@ namespace TorreVan
                     {
                         Init();
                     }
-                    var b = new _ISelrafenSerialBridgeManagerWndEvents_SinkHelper();
-                    var c = 0;
-                    m_ConnectionPoint.Advise(b, out c);
-                    b.m_dwCookie = c;
-                    b.m_OnParameterArrayDeletedDelegate = value;
-                    m_aEventSinkHelpers.Add(b);
+                    var sinkHelper = new _ISelrafenSerialBridgeManagerWndEvents_SinkHelper();
+                    var cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_OnParameterArrayDeletedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
@@ -137,22 +137,22 @@ namespace TorreVan
                 {
                     if (m_aEventSinkHelpers != null)
                     {
-                        var b = m_aEventSinkHelpers.Count;
-                        var c = 0;
-                        if (0 < b)
+                        var cnt = m_aEventSinkHelpers.Count;
+                        var index = 0;
+                        if (0 < cnt)
                         {
                             while (true)
                             {
-                                var d = (_ISelrafenSerialBridgeManagerWndEvents_SinkHelper) m_aEventSinkHelpers[c];
+                                var sinkHelper = (_ISelrafenSerialBridgeManagerWndEvents_SinkHelper) m_aEventSinkHelpers[index];
                                 // Only sinks made through this event match; created-event sinks
                                 // always have this field null.
-                                if (d.m_OnParameterArrayDeletedDelegate != null && d.m_OnParameterArrayDeletedDelegate.Equals(value))
+                                if (sinkHelper.m_OnParameterArrayDeletedDelegate != null && sinkHelper.m_OnParameterArrayDeletedDelegate.Equals(value))
                                 {
-                                    m_aEventSinkHelpers.RemoveAt(c);
-                                    m_ConnectionPoint.Unadvise(d.m_dwCookie);
-                                    // Reaching this with b > 1 keeps the connection point for the
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                    // Reaching this with cnt > 1 keeps the connection point for the
                                     // sinks left, from either event.
-                                    if (b <= 1)
+                                    if (cnt <= 1)
                                     {
                                         Marshal.ReleaseComObject(m_ConnectionPoint);
                                         m_ConnectionPoint = null;
@@ -160,8 +160,8 @@ namespace TorreVan
                                     }
                                     break;
                                 }
-                                c++;
-                                if (c >= b)
+                                index++;
+                                if (index >= cnt)
                                 {
                                     break;
                                 }
@@ -176,9 +176,9 @@ namespace TorreVan
             }
         }
 
-        public _ISelrafenSerialBridgeManagerWndEvents_EventProvider(object a)
+        public _ISelrafenSerialBridgeManagerWndEvents_EventProvider(object container)
         {
-            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a;
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose()

@@ -17,11 +17,11 @@ namespace TorreVan
         /// <summary>
         /// Passes the array and its string argument on to the created handler, if one is set.
         /// </summary>
-        public void OnParameterArrayCreated(SelrafenGenParameterArray a, string b)
+        public void OnParameterArrayCreated(SelrafenGenParameterArray aArray, string aName)
         {
             if (m_OnParameterArrayCreatedDelegate != null)
             {
-                m_OnParameterArrayCreatedDelegate(a, b);
+                m_OnParameterArrayCreatedDelegate(aArray, aName);
             }
         }
 
@@ -29,11 +29,11 @@ namespace TorreVan
         /// The deleted notification only fires on sinks advised through OnParameterArrayDeleted,
         /// since only those have this delegate set.
         /// </summary>
-        public void OnParameterArrayDeleted(SelrafenGenParameterArray a)
+        public void OnParameterArrayDeleted(SelrafenGenParameterArray aArray)
         {
             if (m_OnParameterArrayDeletedDelegate != null)
             {
-                m_OnParameterArrayDeletedDelegate(a);
+                m_OnParameterArrayDeletedDelegate(aArray);
             }
         }
 

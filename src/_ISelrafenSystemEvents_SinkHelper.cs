@@ -11,10 +11,10 @@ namespace TorreVan
 		/// The ref flag is passed by reference, so any value the handler sets returns to the COM
 		/// caller.
 		/// </summary>
-		public void OnDeviceFound(SelrafenInterface ifc, SelrafenDeviceInfo info, ref System.Boolean __MIDL_0008)
+		public void OnDeviceFound(SelrafenInterface aInterface, SelrafenDeviceInfo aDeviceInfo, ref System.Boolean aIgnore)
 		{
 			if (m_OnDeviceFoundDelegate != null)
-				m_OnDeviceFoundDelegate(ifc, info, ref __MIDL_0008);
+				m_OnDeviceFoundDelegate(aInterface, aDeviceInfo, ref aIgnore);
 		}
 		/// <summary>
 		/// Cookie from Advise, used by the provider for Unadvise.
