@@ -42,11 +42,9 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceEvents_SinkHelper sinkHelper = new _ISelrafenDeviceEvents_SinkHelper();
-				int cookie = 0;
 				// The sink is advised before its delegate is set, so a callback arriving in
 				// between finds a null delegate and is dropped rather than failing.
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnCmdLinkReadDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -104,9 +102,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceEvents_SinkHelper sinkHelper = new _ISelrafenDeviceEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnCmdLinkWriteDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -154,9 +150,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceEvents_SinkHelper sinkHelper = new _ISelrafenDeviceEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnEventDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -204,9 +198,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceEvents_SinkHelper sinkHelper = new _ISelrafenDeviceEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnLinkDisconnectedDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -254,9 +246,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceEvents_SinkHelper sinkHelper = new _ISelrafenDeviceEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnLinkReconnectedDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -304,9 +294,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceEvents_SinkHelper sinkHelper = new _ISelrafenDeviceEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnRestoreAcquisitionDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -354,9 +342,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceEvents_SinkHelper sinkHelper = new _ISelrafenDeviceEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnRestoreConfigurationDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -404,9 +390,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceEvents_SinkHelper sinkHelper = new _ISelrafenDeviceEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnRestoreDeviceDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

@@ -28,9 +28,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenDeviceFinderWndEvents_SinkHelper sinkHelper = new _ISelrafenDeviceFinderWndEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnFoundDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

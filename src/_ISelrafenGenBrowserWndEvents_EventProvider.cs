@@ -36,10 +36,8 @@ namespace TorreVan
                         Init();
                     }
                     var sinkHelper = new _ISelrafenGenBrowserWndEvents_SinkHelper();
-                    var cookie = 0;
                     // The sink is listed only after Advise succeeds.
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_IsParameterDisplayedDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }

@@ -38,11 +38,9 @@ namespace TorreVan
                         Init();
                     }
                     var sinkHelper = new _ISelrafenGenParameterEvents_SinkHelper();
-                    var cookie = 0;
                     // Advise runs before the handler is set and the sink is listed, so if it
                     // throws, nothing is added to the list.
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_OnParameterUpdateDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }

@@ -28,9 +28,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenPipelineEvents_SinkHelper sinkHelper = new _ISelrafenPipelineEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnBufferCreatedDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -83,9 +81,7 @@ namespace TorreVan
 				if (m_ConnectionPoint == null)
 					Init();
 				_ISelrafenPipelineEvents_SinkHelper sinkHelper = new _ISelrafenPipelineEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnBufferDeletedDelegate = eventSink;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

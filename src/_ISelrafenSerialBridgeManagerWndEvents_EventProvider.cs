@@ -42,11 +42,9 @@ namespace TorreVan
                         Init();
                     }
                     var sinkHelper = new _ISelrafenSerialBridgeManagerWndEvents_SinkHelper();
-                    var cookie = 0;
                     // Advise comes before the list gets the sink, so a failed advise leaves no
                     // stale entry behind.
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_OnParameterArrayCreatedDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -119,9 +117,7 @@ namespace TorreVan
                         Init();
                     }
                     var sinkHelper = new _ISelrafenSerialBridgeManagerWndEvents_SinkHelper();
-                    var cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_OnParameterArrayDeletedDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
