@@ -19,7 +19,7 @@ system.OnDeviceFound += (SelrafenInterface aInterface, SelrafenDeviceInfo aDevic
     Console.WriteLine(aIgnore ? "found a device with no name on " + aInterface + ": ignored" : "found " + aDeviceInfo + " on " + aInterface);
 };
 
-ComObjectStandIn sdk = (ComObjectStandIn)(object)system;
+ComObjectStandIn sdk = (ComObjectStandIn)system;
 List<string> kept = new List<string>();
 foreach (string name in args)
 {

@@ -29,16 +29,16 @@ namespace TorreVan.Tests
 
         private void RaiseBoth()
         {
-            ((ComObjectStandIn)(object)system).Raise(typeof(_ISelrafenSystemEvents), "OnDeviceFound", null, null, false);
-            ((ComObjectStandIn)(object)parameter).Raise(typeof(_ISelrafenGenParameterEvents), "OnParameterUpdate", parameter);
+            ((ComObjectStandIn)system).Raise(typeof(_ISelrafenSystemEvents), "OnDeviceFound", null, null, false);
+            ((ComObjectStandIn)parameter).Raise(typeof(_ISelrafenGenParameterEvents), "OnParameterUpdate", parameter);
         }
 
         private int[] Advised()
         {
             return new[]
             {
-                ((ComObjectStandIn)(object)system).Advised(typeof(_ISelrafenSystemEvents)),
-                ((ComObjectStandIn)(object)parameter).Advised(typeof(_ISelrafenGenParameterEvents)),
+                ((ComObjectStandIn)system).Advised(typeof(_ISelrafenSystemEvents)),
+                ((ComObjectStandIn)parameter).Advised(typeof(_ISelrafenGenParameterEvents)),
             };
         }
 
@@ -114,8 +114,8 @@ namespace TorreVan.Tests
             parameter.OnParameterUpdate += updated;
             parameter.OnParameterUpdate += Updated("updated 2");
 
-            ((ComObjectStandIn)(object)system).Release();
-            ((ComObjectStandIn)(object)parameter).Release();
+            ((ComObjectStandIn)system).Release();
+            ((ComObjectStandIn)parameter).Release();
             RaiseBoth();
             Assert.Empty(log);
             Assert.Equal(new[] { 0, 0 }, Advised());
