@@ -73,7 +73,7 @@ namespace TorreVan
                                     // Unadvise uses the cookie saved at add time; the sink is
                                     // already out of the list even if this call throws.
                                     m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                    // The count cnt was taken before RemoveAt, so cnt <= 1 means the
+                                    // cnt was taken before RemoveAt, so cnt <= 1 means the
                                     // list is now empty; the connection point is released and the
                                     // next add calls Init again.
                                     if (cnt <= 1)

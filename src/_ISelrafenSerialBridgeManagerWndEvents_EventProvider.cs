@@ -75,7 +75,7 @@ namespace TorreVan
                                 {
                                     m_aEventSinkHelpers.RemoveAt(index);
                                     m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                    // The count cnt was read before RemoveAt, so cnt <= 1 means the
+                                    // cnt was read before RemoveAt, so cnt <= 1 means the
                                     // shared list is now empty; the connection point is released
                                     // even though it was shared with the other event.
                                     if (cnt <= 1)
